@@ -2,8 +2,6 @@ namespace BrabeRio.CALMEVIOService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         
         private System.IAsyncResult OnBeginCreateOrder(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -33,15 +33,15 @@ namespace BrabeRio.CALMEVIOService {
         /// <summary>
         /// Called through the SendOrPostCallback, so it runs on the context captured when the async
         /// call started. In Windows Forms that is the UI thread when the call was made from it.
-        /// When dw is null, the result and any error are dropped without notice.
+        /// When PostToUserWallCompleted is null, the result and any error are dropped without notice.
         /// </summary>
         private void OnPostToUserWallCompleted(object state) {
-            if ((this.dw != null)) {
+            if ((this.PostToUserWallCompleted != null)) {
                 // The state object is always InvokeAsyncCompletedEventArgs, because the base
                 // InvokeAsync builds it. A service fault arrives in e.Error, not as a thrown
                 // exception.
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.dw(this, new PostToUserWallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PostToUserWallCompleted(this, new PostToUserWallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -126,12 +126,12 @@ namespace BrabeRio.CALMEVIOService {
         }
 
         /// <summary>
-        /// When dx is null, the completed result is discarded and no error is surfaced to anyone.
+        /// When PostToCompanyWallCompleted is null, the completed result is discarded and no error is surfaced to anyone.
         /// </summary>
         private void OnPostToCompanyWallCompleted(object state) {
-            if ((this.dx != null)) {
+            if ((this.PostToCompanyWallCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.dx(this, new PostToCompanyWallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PostToCompanyWallCompleted(this, new PostToCompanyWallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -193,12 +193,12 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         /// <summary>
-        /// When dy is null, the board list is fetched but never delivered.
+        /// When GetMessageBoardsCompleted is null, the board list is fetched but never delivered.
         /// </summary>
         private void OnGetMessageBoardsCompleted(object state) {
-            if ((this.dy != null)) {
+            if ((this.GetMessageBoardsCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.dy(this, new GetMessageBoardsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMessageBoardsCompleted(this, new GetMessageBoardsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -255,12 +255,12 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         /// <summary>
-        /// When dz is null, the posts are discarded.
+        /// When GetMessageBoardPostsCompleted is null, the posts are discarded.
         /// </summary>
         private void OnGetMessageBoardPostsCompleted(object state) {
-            if ((this.dz != null)) {
+            if ((this.GetMessageBoardPostsCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.dz(this, new GetMessageBoardPostsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMessageBoardPostsCompleted(this, new GetMessageBoardPostsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,12 +330,12 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         /// <summary>
-        /// When ea is null, the search result is dropped.
+        /// When SearchInvCompleted is null, the search result is dropped.
         /// </summary>
         private void OnSearchInvCompleted(object state) {
-            if ((this.ea != null)) {
+            if ((this.SearchInvCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.ea(this, new SearchInvCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SearchInvCompleted(this, new SearchInvCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,12 +397,12 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         /// <summary>
-        /// When eb is null, the condition list is dropped.
+        /// When GetConditionListCompleted is null, the condition list is dropped.
         /// </summary>
         private void OnGetConditionListCompleted(object state) {
-            if ((this.eb != null)) {
+            if ((this.GetConditionListCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.eb(this, new GetConditionListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetConditionListCompleted(this, new GetConditionListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,12 +515,12 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         /// <summary>
-        /// When ec is null, the outcome of the add is lost, including any error in e.Error.
+        /// When AddInventoryCompleted is null, the outcome of the add is lost, including any error in e.Error.
         /// </summary>
         private void OnAddInventoryCompleted(object state) {
-            if ((this.ec != null)) {
+            if ((this.AddInventoryCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.ec(this, new AddInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddInventoryCompleted(this, new AddInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

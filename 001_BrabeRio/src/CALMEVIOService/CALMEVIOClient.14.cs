@@ -1,6 +1,4 @@
 namespace BrabeRio.CALMEVIOService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<BrabeRio.CALMEVIOService.IRHOBI>, BrabeRio.CALMEVIOService.IRHOBI {
         
         public void ExtractZippedInventoryFileAsync(string adminPassword, string zipFilename, string fileToExtract, object userState) {

@@ -2,8 +2,6 @@ namespace BrabeRio.CALMEVIOService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         public void PruneInventoryBatch(string adminPassword, int sysID, ref int startID, ref System.Nullable<int> endID, int maxBatchSize, ref int rowsDeleted) {
             base.Channel.PruneInventoryBatch(adminPassword, sysID, ref startID, ref endID, maxBatchSize, ref rowsDeleted);

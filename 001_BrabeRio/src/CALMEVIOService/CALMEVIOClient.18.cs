@@ -648,9 +648,9 @@ namespace BrabeRio.CALMEVIOService {
         }
         
         private void OnUpdateGroupCompleted(object state) {
-            if ((this.UpdateGroupCompleted != null)) {
+            if ((this.updateGroupCompleted != null)) {
                 System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRHOBI>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

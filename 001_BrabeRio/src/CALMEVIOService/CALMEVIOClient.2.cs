@@ -1,6 +1,4 @@
 namespace BrabeRio.CALMEVIOService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         
         public CALMEVIOClient() {
@@ -22,16 +20,86 @@ namespace BrabeRio.CALMEVIOService {
                 base(binding, remoteAddress) {
         }
 
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetUserCurrentVersionCompleted;
-        public event System.EventHandler<GetSysByIDCompletedEventArgs> GetSysByIDCompleted;
-        public event System.EventHandler<SearchSysCompletedEventArgs> SearchSysCompleted;
-        public event System.EventHandler<GenerateFreeTrialCompletedEventArgs> GenerateFreeTrialCompleted;
-        public event System.EventHandler<GetTransferTicketIDForVendorPOIDCompletedEventArgs> GetTransferTicketIDForVendorPOIDCompleted;
-        public event System.EventHandler<GetTransferTicketIDForCustomerPOIDCompletedEventArgs> GetTransferTicketIDForCustomerPOIDCompleted;
-        public event System.EventHandler<GetCustomerTicketFromVendorTicketCompletedEventArgs> GetCustomerTicketFromVendorTicketCompleted;
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CancelTicketCompleted;
-        public event System.EventHandler<GetUserCurrentStatusMessageCompletedEventArgs> GetUserCurrentStatusMessageCompleted;
-        public event System.EventHandler<GetUserCurrentAvailabilityCompletedEventArgs> GetUserCurrentAvailabilityCompleted;
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetUserCurrentVersionCompleted {
+            add {
+                this.setUserCurrentVersionCompleted += value;
+            }
+            remove {
+                this.setUserCurrentVersionCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetSysByIDCompletedEventArgs> GetSysByIDCompleted {
+            add {
+                this.getSysByIDCompleted += value;
+            }
+            remove {
+                this.getSysByIDCompleted -= value;
+            }
+        }
+        public event System.EventHandler<SearchSysCompletedEventArgs> SearchSysCompleted {
+            add {
+                this.searchSysCompleted += value;
+            }
+            remove {
+                this.searchSysCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GenerateFreeTrialCompletedEventArgs> GenerateFreeTrialCompleted {
+            add {
+                this.generateFreeTrialCompleted += value;
+            }
+            remove {
+                this.generateFreeTrialCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetTransferTicketIDForVendorPOIDCompletedEventArgs> GetTransferTicketIDForVendorPOIDCompleted {
+            add {
+                this.getTransferTicketIDForVendorPOIDCompleted += value;
+            }
+            remove {
+                this.getTransferTicketIDForVendorPOIDCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetTransferTicketIDForCustomerPOIDCompletedEventArgs> GetTransferTicketIDForCustomerPOIDCompleted {
+            add {
+                this.getTransferTicketIDForCustomerPOIDCompleted += value;
+            }
+            remove {
+                this.getTransferTicketIDForCustomerPOIDCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetCustomerTicketFromVendorTicketCompletedEventArgs> GetCustomerTicketFromVendorTicketCompleted {
+            add {
+                this.getCustomerTicketFromVendorTicketCompleted += value;
+            }
+            remove {
+                this.getCustomerTicketFromVendorTicketCompleted -= value;
+            }
+        }
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CancelTicketCompleted {
+            add {
+                this.cancelTicketCompleted += value;
+            }
+            remove {
+                this.cancelTicketCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetUserCurrentStatusMessageCompletedEventArgs> GetUserCurrentStatusMessageCompleted {
+            add {
+                this.getUserCurrentStatusMessageCompleted += value;
+            }
+            remove {
+                this.getUserCurrentStatusMessageCompleted -= value;
+            }
+        }
+        public event System.EventHandler<GetUserCurrentAvailabilityCompletedEventArgs> GetUserCurrentAvailabilityCompleted {
+            add {
+                this.getUserCurrentAvailabilityCompleted += value;
+            }
+            remove {
+                this.getUserCurrentAvailabilityCompleted -= value;
+            }
+        }
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UpdateUserStatusCompleted;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ProcessCleanupCompleted;
         public event System.EventHandler<GetUserPhotoCompletedEventArgs> GetUserPhotoCompleted;

@@ -3,8 +3,6 @@ namespace BrabeRio.CALMEVIOService {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<BrabeRio.CALMEVIOService.IRHOBI>, BrabeRio.CALMEVIOService.IRHOBI {
         public event System.EventHandler<GetCompanyPositionsCompletedEventArgs> GetCompanyPositionsCompleted;
 

@@ -1,8 +1,6 @@
 namespace BrabeRio.CALMEVIOService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         
         public void ApproveQuoteAsync(int quoteID, string approvalText, string disapprovalText, int approvedByUserID, object userState) {

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace BrabeRio.CALMEVIOService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         
         public void UpdateMyProfile(string authTicket, int userID, string userName, string password, string firstName, string lastName, string title, string email, string company, string address1, string address2, string city, string st, string zip, string country, string phone, string fax, string altPhone, string cellPhone, string tz, bool publicViewable, bool clickContactEmail, bool clickContactSticky, bool blastGroupEmail, bool blastGroupSticky, string headline, System.Nullable<System.DateTime> birthday, string maritalStatusCode, string interests, string associations, string awards, string experience, string specialties) {

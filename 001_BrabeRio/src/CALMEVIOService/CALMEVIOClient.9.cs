@@ -1,8 +1,6 @@
 namespace BrabeRio.CALMEVIOService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class CALMEVIOClient : System.ServiceModel.ClientBase<IRHOBI>, IRHOBI {
         public System.Nullable<long> NewMessage(string authTicket, int createdByUserID, string typeCode, System.Nullable<int> fromDirectoryID, string fromName, string subject, string body, bool priority, System.Nullable<long> threadMessageID, System.Nullable<long> replyToID, System.Nullable<System.DateTime> expiresTS, bool business, bool personal, System.Nullable<bool> copyOriginal, bool sendImmediately, string toDisplayName, string toEmail, System.Nullable<int> toUserID, System.Nullable<int> toGroupID, string toLinkedInID) {
             return base.Channel.NewMessage(authTicket, createdByUserID, typeCode, fromDirectoryID, fromName, subject, body, priority, threadMessageID, replyToID, expiresTS, business, personal, copyOriginal, sendImmediately, toDisplayName, toEmail, toUserID, toGroupID, toLinkedInID);

@@ -828,7 +828,7 @@ namespace BrabeRio.MarketPlace
             waveInStream.WaveFormat = new NAudio.Wave.WaveFormat(AUDIO_FREQ, BITS, CHANNELS);
             // 10 ms buffers yield 160 bytes each, one G.729 frame per DataAvailable call. 30
             // buffers queue up to 300 ms of capture.
-            waveInStream.BufferMillisconds = 10;
+            waveInStream.BufferMilliseconds = 10;
             waveInStream.NumberOfBuffers = 30;
 
             waveInStream.StartRecording();

@@ -403,7 +403,7 @@ namespace BrabeRio.MarketPlace
             // 
             // btnLinkedInLogin
             // 
-            this.btnLinkedInLogin.Image = global::BrabeRio.MarketPlace.Images.logo_linkedin_88x22;
+            this.btnLinkedInLogin.Image = global::BrabeRio.Images.logo_linkedin_88x22;
             this.btnLinkedInLogin.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnLinkedInLogin.Location = new System.Drawing.Point(328, 57);
             this.btnLinkedInLogin.Name = "btnLinkedInLogin";

@@ -96,12 +96,14 @@ namespace WelreRel.Util
             string retVal = null; ;
             // The whole part is the text before '.', and the fractional digits are looked up as a
             // string key.
-            string s = d.ToString("R");
+            string s = d.ToString();
             string[] parts = s.Split('.');
             retVal = parts[0];
             Hashtable decimalToFraction = new Hashtable();
             for (double denominator = 1; denominator <= 32; denominator++)
             {
+                if (decimalToFraction.Count > 0)
+                    continue;
                 string s1 = ((double)(denominator / 32.0)).ToString("R");
                 {
                     string[] parts1 = s1.Split('.');
@@ -124,7 +126,7 @@ namespace WelreRel.Util
                 }
                 else
                 {
-                    retVal = d.ToString("R");
+                    retVal = d.ToString();
                 }
             }
             return retVal;

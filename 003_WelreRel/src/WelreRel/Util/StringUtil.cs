@@ -38,7 +38,7 @@ namespace WelreRel.Util
                     if (line.Length >= 2 && line[1] == '"') // "" escape for literal quote in quoted string
                     {
                         workingAccumulator += line[0];
-                        line = line.Remove(0, 1); // keep the first quote, remove the 2nd                        
+                        line = line.Remove(0, 2); // keep the first quote, remove the 2nd                        
                     }
                     else
                     {

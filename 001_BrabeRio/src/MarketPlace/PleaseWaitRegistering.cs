@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace BrabeRio.MarketPlace
+{
+    public partial class PleaseWaitRegistering : Form
+    {
+        public PleaseWaitRegistering()
+        {
+            InitializeComponent();
+        }
+    }
+}
