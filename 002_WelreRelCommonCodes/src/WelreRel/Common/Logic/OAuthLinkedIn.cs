@@ -29,6 +29,16 @@ namespace WelreRel.Common.Logic
         private string _token = "";
         private string _tokenSecret = "";
 
+        /// <summary>
+        /// The LinkedIn address with its scheme, host and port taken from the LinkedInAPI setting,
+        /// when there is one.
+        /// </summary>
+        public static string ApiURL(string url)
+        {
+            string api = System.Configuration.ConfigurationManager.AppSettings["LinkedInAPI"];
+            return String.IsNullOrEmpty(api) ? url : api.TrimEnd('/') + new Uri(url).PathAndQuery;
+        }
+
         public string ConsumerKey
 		{
 			get { return _consumerKey; }
@@ -118,7 +128,7 @@ namespace WelreRel.Common.Logic
         public string AuthorizationLink
         {
             // Token must already hold the request token, or the link carries an empty oauth_token.
-            get { return AUTHORIZE + "?oauth_token=" + Token; }
+            get { return ApiURL(AUTHORIZE) + "?oauth_token=" + Token; }
         }
 
         /// <summary> Do the web Request using the OAuth credentials </summary>
@@ -244,7 +254,7 @@ namespace WelreRel.Common.Logic
 
             //Create the request.
             HttpWebRequest webRequest = null;
-            webRequest = System.Net.WebRequest.Create(url) as HttpWebRequest;
+            webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
             webRequest.Method = method.ToString();
             webRequest.Credentials = CredentialCache.DefaultCredentials;
             webRequest.AllowWriteStreamBuffering = true;
@@ -295,7 +305,7 @@ namespace WelreRel.Common.Logic
 
             string responseData = "";
 
-            webRequest = System.Net.WebRequest.Create(url) as HttpWebRequest;
+            webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
             webRequest.Method = method.ToString();
             webRequest.ServicePoint.Expect100Continue = false;
             webRequest.UserAgent = USER_AGENT;
