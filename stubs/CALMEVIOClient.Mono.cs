@@ -1,8 +1,9 @@
 // Stand-in for the part of the host that fails here: Mono's WCF client cannot run the Begin/End
 // calls ConversationForm makes (an End with ref parameters throws, overlapping Begin/End pairs on
 // one client hang, first concurrent uses race). Under Mono only, each Begin runs the sync call on
-// a pool thread and End hands back its result and ref values; the real channel is made once under
-// a lock. On .NET the generated client is used as it is.
+// a pool thread and End hands back its result and ref values; a sync call runs without the
+// window's synchronization context, which Mono's channel would wait on; the real channel is made
+// once under a lock. On .NET the generated client is used as it is.
 namespace BrabeRio.CALMEVIOService
 {
     using System;
@@ -113,8 +114,20 @@ namespace BrabeRio.CALMEVIOService
                         }
                         return new ReturnMessage(pc.Result, args, args.Length, call.LogicalCallContext, call);
                     }
-                    object ret = method.Invoke(this.inner, args);
-                    return new ReturnMessage(ret, args, args.Length, call.LogicalCallContext, call);
+                    // Mono's channel hands parts of a call to the caller's synchronization context;
+                    // a window's thread waits in the call and can't run them, so the call runs
+                    // without one.
+                    SynchronizationContext context = SynchronizationContext.Current;
+                    SynchronizationContext.SetSynchronizationContext(null);
+                    try
+                    {
+                        object ret = method.Invoke(this.inner, args);
+                        return new ReturnMessage(ret, args, args.Length, call.LogicalCallContext, call);
+                    }
+                    finally
+                    {
+                        SynchronizationContext.SetSynchronizationContext(context);
+                    }
                 }
                 catch (TargetInvocationException ex)
                 {

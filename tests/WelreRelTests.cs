@@ -30,8 +30,31 @@ namespace Tests
             Assert.Equal("<font color=\"red\">r</font><font size=\"+2\">s</font>", WebUtil.ConvertBBCodeToHTML("[color=red]r[/color][size=2]s[/size]"));
         }
 
+        /// <summary>
+        /// Runs a test that makes Web Forms pages in an application domain of its own: System.Web
+        /// puts its own configuration system in place, which would hide the program's App.config
+        /// from the other tests.
+        /// </summary>
+        public static void InWebDomain(CrossAppDomainDelegate test)
+        {
+            AppDomain domain = AppDomain.CreateDomain("web", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(test);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void WebFormHelpersSetClientScript()
+        {
+            InWebDomain(WebFormHelpers);
+        }
+
+        private static void WebFormHelpers()
         {
             Page page = new Page();
             Button b = new Button();
@@ -236,6 +259,11 @@ namespace Tests
         [Fact]
         public void TrailKeepsZKeyAndCutsBack()
         {
+            WebUtilTests.InWebDomain(TrailKeepsZKey);
+        }
+
+        private static void TrailKeepsZKey()
+        {
             Page pg = MakePage("z=key9");
             Crumb.InitCrumb(pg);
             Crumb.AddCrumb(pg, "Home", "/Default.aspx");
@@ -255,6 +283,11 @@ namespace Tests
 
         [Fact]
         public void ZKeyRemovedAndRestored()
+        {
+            WebUtilTests.InWebDomain(ZKeyRestored);
+        }
+
+        private static void ZKeyRestored()
         {
             Assert.Equal("/a.aspx?b=1", ZURL.RemoveZ("/a.aspx?z=9&b=1"));
             Assert.Equal("/a.aspx", ZURL.RemoveZ("/a.aspx?z=9"));

@@ -52,7 +52,6 @@ namespace MarketPlaceServer
         public List<XmlElement> Inventory = new List<XmlElement>();
         public List<XmlElement> LinkedInProfiles = new List<XmlElement>();
         public Dictionary<string, User> ConnectionKeys = new Dictionary<string, User>();
-        public Dictionary<string, User> Ringing = new Dictionary<string, User>();
         private XmlDocument seed = new XmlDocument();
         private int nextID = 1000;
         private TcpListener commandListener;
@@ -60,6 +59,20 @@ namespace MarketPlaceServer
 
         public MarketServer(string seedPath)
         {
+            Load(seedPath);
+        }
+
+        /// <summary>
+        /// Sets the state to what the seed file holds.
+        /// </summary>
+        public void Load(string seedPath)
+        {
+            seed = new XmlDocument();
+            Users = new List<User>();
+            Companies = new List<XmlElement>();
+            Inventory = new List<XmlElement>();
+            LinkedInProfiles = new List<XmlElement>();
+            ConnectionKeys.Clear();
             seed.Load(seedPath);
             Version = (XmlElement)seed.DocumentElement.SelectSingleNode("version");
             foreach (XmlElement e in seed.DocumentElement.SelectNodes("company"))

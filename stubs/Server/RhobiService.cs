@@ -35,7 +35,7 @@ namespace MarketPlaceServer
         VersionDTO GetCurrentVersion(string applicationCode);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class RhobiService : IRhobiStandIn
     {
         private MarketServer server;
