@@ -536,7 +536,8 @@ namespace BrabeRio
                 {
                     int status = c.IsBusy ? MyContact.ICON_BUSY : MyContact.ICON_AVAILABLE;
                     string name = DemoCLL.FirstLastName(c.FirstName, c.LastName);
-                    contacts.Add(new MyContact(c.ContactID, !c.IsUnavailable, c.ContactUserID ?? 0, string.IsNullOrEmpty(c.LinkedInID) ? "Email" : "LinkedIn", "",
+                    string source = !string.IsNullOrEmpty(c.LinkedInID) ? "LinkedIn" : (!string.IsNullOrEmpty(c.Email) ? "Email" : "");
+                    contacts.Add(new MyContact(c.ContactID, !c.IsUnavailable, c.ContactUserID ?? 0, source, "",
                         string.IsNullOrEmpty(name) ? c.Email : name, c.FirstName, c.LastName, c.Company, null,
                         true, false, status, "", null, null, null, c.Email, c.LinkedInID, null, null, null, null, null, null));
                 }
@@ -712,7 +713,15 @@ namespace BrabeRio
             }
             try
             {
-                Process.Start(url);
+                try
+                {
+                    Process.Start(url);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // No shell handler for addresses (Mono on Linux): the desktop's opener.
+                    Process.Start("xdg-open", url);
+                }
             }
             catch (Exception ex)
             {

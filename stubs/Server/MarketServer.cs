@@ -52,6 +52,7 @@ namespace MarketPlaceServer
         public List<XmlElement> Inventory = new List<XmlElement>();
         public List<XmlElement> LinkedInProfiles = new List<XmlElement>();
         public Dictionary<string, User> ConnectionKeys = new Dictionary<string, User>();
+        public Dictionary<string, IPEndPoint> UnknownKeys = new Dictionary<string, IPEndPoint>();
         private XmlDocument seed = new XmlDocument();
         private int nextID = 1000;
         private TcpListener commandListener;
@@ -277,7 +278,12 @@ namespace MarketPlaceServer
                 case "connectkey":
                     if (me != null)
                     {
+                        IPEndPoint early;
                         ConnectionKeys[Value(msg, "key")] = me;
+                        if (UnknownKeys.TryGetValue(Value(msg, "key"), out early))
+                        {
+                            me.CallEndPoint = early;
+                        }
                     }
                     break;
                 case "statuschanged":
@@ -603,6 +609,11 @@ namespace MarketPlaceServer
                         {
                             keyUser.CallEndPoint = from;
                             continue;
+                        }
+                        // The key's datagram can arrive before the connectkey message.
+                        if (data.Length == 32)
+                        {
+                            UnknownKeys[Encoding.ASCII.GetString(data)] = from;
                         }
                         User sender = Users.Find(u => from.Equals(u.CallEndPoint));
                         if (sender != null && sender.CallPeer != null && sender.CallPeer.CallEndPoint != null)

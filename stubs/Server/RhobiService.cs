@@ -123,7 +123,7 @@ namespace MarketPlaceServer
                     dto.FirstName = member == null ? c.FirstName : member.FirstName;
                     dto.LastName = member == null ? c.LastName : member.LastName;
                     dto.Company = member == null ? c.Company : member.Company;
-                    dto.Email = member == null ? c.Email : member.Email;
+                    dto.Email = c.Email;
                     dto.LinkedInID = c.LinkedInID;
                     bool isAvailable = false, isBusy = false, isUnavailable = true;
                     if (member != null)
