@@ -7,7 +7,7 @@ using BrabeRio.MarketPlace.Data;
 using WelreRel.Util;
 using Xunit;
 
-namespace Tests
+namespace Tests.Market
 {
     [Collection("Market")]
     public class ChatTests : MarketTest

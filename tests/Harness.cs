@@ -10,7 +10,7 @@ using BrabeRio;
 using BrabeRio.MarketPlace;
 using Xunit;
 
-namespace Tests
+namespace Tests.Market
 {
     [CollectionDefinition("Market", DisableParallelization = true)]
     public class MarketCollection
@@ -119,7 +119,15 @@ namespace Tests
                 {
                     if (f is T && f.Visible && seen.Add(f))
                     {
-                        act((T)f);
+                        try
+                        {
+                            act((T)f);
+                        }
+                        catch (Exception ex)
+                        {
+                            f.Text = ex.ToString();
+                            f.Close();
+                        }
                     }
                 }
             };

@@ -13,7 +13,7 @@ using BrabeRio.MarketPlace.Data;
 using BrightIdeasSoftware;
 using Xunit;
 
-namespace Tests
+namespace Tests.Market
 {
     [Collection("Market")]
     public class SignInTests : MarketTest
