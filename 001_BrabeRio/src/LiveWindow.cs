@@ -200,12 +200,11 @@ namespace BrabeRio
             }
         }
 
-        public void LogOff(bool lost)
+        /// <summary>
+        /// Closes the connection to the command server; its receive thread then ends quietly.
+        /// </summary>
+        private void CloseConnection()
         {
-            if (!lost)
-            {
-                SendProc.Disconnect();
-            }
             Socket command = CommandClient;
             CommandClient = null;
             if (command != null)
@@ -219,6 +218,15 @@ namespace BrabeRio
                 }
                 command.Close();
             }
+        }
+
+        public void LogOff(bool lost)
+        {
+            if (!lost)
+            {
+                SendProc.Disconnect();
+            }
+            CloseConnection();
             if (CallClient != null)
             {
                 CallClient.Close();
@@ -411,12 +419,7 @@ namespace BrabeRio
             if (Value(root, "result") != "OK")
             {
                 lblSignInError.Text = Value(root, "result");
-                Socket command = CommandClient;
-                CommandClient = null;
-                if (command != null)
-                {
-                    command.Close();
-                }
+                CloseConnection();
                 return;
             }
 

@@ -1,7 +1,7 @@
 // Stand-in for gowk.multimedia.G729 (no G.729 codec is served here): a plain lossy codec with the
 // same frame sizes. Encode turns one 160-byte frame (80 samples of 16-bit 8 kHz mono PCM) into 10
 // bytes: the frame's peak level, then 8 bytes of 8 block averages, each scaled to a signed byte
-// against the peak, and one byte with the sign of each block. Decode rebuilds 80 samples from the averages, so
+// against the peak; the last byte is unused. Decode rebuilds 80 samples from the averages, so
 // the frame's level and coarse shape come back.
 using System;
 
@@ -45,10 +45,6 @@ namespace gowk.multimedia
             for (int b = 0; b < BLOCKS; b++)
             {
                 encoded[1 + b] = (byte)(sbyte)Math.Max(-127, Math.Min(127, averages[b] * 127 / Math.Max(1, level * 128)));
-                if (averages[b] < 0)
-                {
-                    encoded[9] |= (byte)(1 << b);
-                }
             }
             return encoded;
         }

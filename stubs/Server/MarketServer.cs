@@ -60,20 +60,6 @@ namespace MarketPlaceServer
 
         public MarketServer(string seedPath)
         {
-            Load(seedPath);
-        }
-
-        /// <summary>
-        /// Sets the state to what the seed file holds.
-        /// </summary>
-        public void Load(string seedPath)
-        {
-            seed = new XmlDocument();
-            Users = new List<User>();
-            Companies = new List<XmlElement>();
-            Inventory = new List<XmlElement>();
-            LinkedInProfiles = new List<XmlElement>();
-            ConnectionKeys.Clear();
             seed.Load(seedPath);
             Version = (XmlElement)seed.DocumentElement.SelectSingleNode("version");
             foreach (XmlElement e in seed.DocumentElement.SelectNodes("company"))
