@@ -177,4 +177,61 @@ namespace Tests.Market
             Assert.Equal(FirstTime.STEP_INVENTORY, bobWizard.CurrentStep);
         }
     }
+
+    [Collection("Market")]
+    public class LinkedInTests : MarketTest
+    {
+        private FirstTime ProfileStep(LiveWindow live)
+        {
+            live.OpenFirstTime(FirstTime.STEP_PROFILE);
+            Windows.Add(live.FirstTimeForm);
+            return live.FirstTimeForm;
+        }
+
+        [Fact]
+        public void SignInFillsProfileAndListsConnections()
+        {
+            LiveWindow ann = SignIn("ann@acme.example", "ann");
+            FirstTime wizard = ProfileStep(ann);
+            using (WhenShown<LinkedInVerification>(dialog =>
+            {
+                string page = new WebClient().DownloadString(BrowserAddresses().Single() + "&member=li-ann");
+                Field<TextBox>(dialog, "txtCode").Text = Regex.Match(page, "<b id=\"code\">(\\d+)</b>").Groups[1].Value;
+                Click(dialog, "btnOK");
+            }))
+            {
+                Click(wizard, "btnLinkedInLogin");
+            }
+            Assert.StartsWith("http://127.0.0.1:18733/uas/oauth/authorize?oauth_token=", BrowserAddresses().Single());
+            Assert.NotEmpty(ann.AuthLinkedInToken);
+            Assert.Equal("Smith-Jones", Field<TextBox>(wizard, "txtLastName").Text);
+            Assert.Equal("Round Rock", Field<TextBox>(wizard, "txtCity").Text);
+            Assert.Equal("Texas", Field<TextBox>(wizard, "txtState").Text);
+            Assert.Equal("Central Standard Time", ((ListViewItem)Field<ComboBox>(wizard, "comboTZ").SelectedItem).Tag);
+            Assert.Equal("United States", ((ListViewItem)Field<ComboBox>(wizard, "comboCountry").SelectedItem).Text);
+
+            List<MyContact> rows = (List<MyContact>)Field<BrightIdeasSoftware.ObjectListView>(wizard, "olvContacts").Objects;
+            MyContact dee = rows.Single(r => r.LinkedInID == "li-dee");
+            Assert.Equal(new[] { "Dee Khan", "Buyer", "Jetway Supply", "Seattle, Washington Area" }, new[] { dee.UserName, dee.Title, dee.Company, dee.City });
+            MyContact eli = rows.Single(r => r.LinkedInID == "li-eli");
+            Assert.Equal("", eli.Company);
+
+            Click(wizard, "btnNext");
+            LiveWindow again = SignIn("ann@acme.example", "ann");
+            Assert.Equal(ann.AuthLinkedInToken, again.AuthLinkedInToken);
+        }
+
+        [Fact]
+        public void RefusedTokenLeavesTheProfile()
+        {
+            LiveWindow ann = SignIn("ann@acme.example", "ann");
+            ann.AuthLinkedInToken = "not-issued";
+            FirstTime wizard = ProfileStep(ann);
+            Click(wizard, "btnLinkedInLogin");
+            Assert.Equal("Smith", Field<TextBox>(wizard, "txtLastName").Text);
+            Assert.Equal("Austin", Field<TextBox>(wizard, "txtCity").Text);
+            Assert.Contains("Exception", Field<TextBox>(wizard, "txtOutput").Text);
+            Assert.Empty(BrowserAddresses());
+        }
+    }
 }
