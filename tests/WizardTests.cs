@@ -215,6 +215,14 @@ namespace Tests.Market
             Assert.Equal(new[] { "Dee Khan", "Buyer", "Jetway Supply", "Seattle, Washington Area" }, new[] { dee.UserName, dee.Title, dee.Company, dee.City });
             MyContact eli = rows.Single(r => r.LinkedInID == "li-eli");
             Assert.Equal("", eli.Company);
+            using (AnswerMessageBoxes(new List<string>()))
+            {
+                Click(wizard, "btnImport");
+            }
+            WaitFor(() => { ann.RequestContactList(true); return ann.Contacts.Count(c => c.Source == "LinkedIn") == 2; }, "the imported LinkedIn contacts");
+            wizard.LoadLinkedInContacts();
+            WaitFor(() => { ann.RequestContactList(true); return ann.Contacts.Count(c => c.Source == "LinkedIn") == 0; }, "the LinkedIn contacts deleted before a new load");
+            Assert.Equal(2, Field<ObjectListView>(wizard, "olvContacts").Items.Count);
 
             Click(wizard, "btnNext");
             LiveWindow again = SignIn("ann@acme.example", "ann");
