@@ -31,9 +31,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs a test that makes Web Forms pages in an application domain of its own: System.Web
-        /// puts its own configuration system in place, which would hide the program's App.config
-        /// from the other tests.
+        /// Runs a test that makes Web Forms pages in an application domain of its own, so the
+        /// HttpContext and web configuration it sets up stay out of the other tests.
         /// </summary>
         public static void InWebDomain(CrossAppDomainDelegate test)
         {
