@@ -167,6 +167,13 @@ namespace Tests.Market
             return live;
         }
 
+        protected FirstTime Wizard(LiveWindow live, int step)
+        {
+            live.OpenFirstTime(step);
+            Windows.Add(live.FirstTimeForm);
+            return live.FirstTimeForm;
+        }
+
         protected LiveWindow SignIn(string user, string password, bool invisible = false)
         {
             LiveWindow live = NewWindow();

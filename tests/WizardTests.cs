@@ -16,13 +16,6 @@ namespace Tests.Market
     [Collection("Market")]
     public class WizardTests : MarketTest
     {
-        private FirstTime Wizard(LiveWindow live, int step)
-        {
-            live.OpenFirstTime(step);
-            Windows.Add(live.FirstTimeForm);
-            return live.FirstTimeForm;
-        }
-
         private static T Box<T>(FirstTime wizard, string name) where T : Control
         {
             return Field<T>(wizard, name);
@@ -181,18 +174,11 @@ namespace Tests.Market
     [Collection("Market")]
     public class LinkedInTests : MarketTest
     {
-        private FirstTime ProfileStep(LiveWindow live)
-        {
-            live.OpenFirstTime(FirstTime.STEP_PROFILE);
-            Windows.Add(live.FirstTimeForm);
-            return live.FirstTimeForm;
-        }
-
         [Fact]
         public void SignInFillsProfileAndListsConnections()
         {
             LiveWindow ann = SignIn("ann@acme.example", "ann");
-            FirstTime wizard = ProfileStep(ann);
+            FirstTime wizard = Wizard(ann, FirstTime.STEP_PROFILE);
             using (WhenShown<LinkedInVerification>(dialog =>
             {
                 string page = new WebClient().DownloadString(BrowserAddresses().Single() + "&member=li-ann");
@@ -210,7 +196,7 @@ namespace Tests.Market
             Assert.Equal("Central Standard Time", ((ListViewItem)Field<ComboBox>(wizard, "comboTZ").SelectedItem).Tag);
             Assert.Equal("United States", ((ListViewItem)Field<ComboBox>(wizard, "comboCountry").SelectedItem).Text);
 
-            List<MyContact> rows = (List<MyContact>)Field<BrightIdeasSoftware.ObjectListView>(wizard, "olvContacts").Objects;
+            List<MyContact> rows = (List<MyContact>)Field<ObjectListView>(wizard, "olvContacts").Objects;
             MyContact dee = rows.Single(r => r.LinkedInID == "li-dee");
             Assert.Equal(new[] { "Dee Khan", "Buyer", "Jetway Supply", "Seattle, Washington Area" }, new[] { dee.UserName, dee.Title, dee.Company, dee.City });
             MyContact eli = rows.Single(r => r.LinkedInID == "li-eli");
@@ -234,7 +220,7 @@ namespace Tests.Market
         {
             LiveWindow ann = SignIn("ann@acme.example", "ann");
             ann.AuthLinkedInToken = "not-issued";
-            FirstTime wizard = ProfileStep(ann);
+            FirstTime wizard = Wizard(ann, FirstTime.STEP_PROFILE);
             Click(wizard, "btnLinkedInLogin");
             Assert.Equal("Smith", Field<TextBox>(wizard, "txtLastName").Text);
             Assert.Equal("Austin", Field<TextBox>(wizard, "txtCity").Text);
