@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BrabeRio;
@@ -116,6 +117,18 @@ namespace Tests.Market
         [Fact]
         public void CallIsAnsweredCarriesAudioAndHangsUp()
         {
+            // One second of a 200 Hz tone, 16-bit 8 kHz mono, for the capture device of both sides.
+            string tone = Path.GetTempFileName();
+            byte[] pcm = new byte[16000];
+            for (int i = 0; i < 8000; i++)
+            {
+                short sample = (short)(8000 * Math.Sin(2 * Math.PI * i / 40.0));
+                pcm[2 * i] = (byte)(sample & 0xff);
+                pcm[2 * i + 1] = (byte)(sample >> 8);
+            }
+            File.WriteAllBytes(tone, pcm);
+            Environment.SetEnvironmentVariable("WINMM_CAPTURE_FILE", tone);
+
             Ring();
             Invoke(callee, "pbHeadset_Click", callee, EventArgs.Empty);
             Assert.True(callee.Headset);
@@ -124,24 +137,18 @@ namespace Tests.Market
             Assert.False(caller.Calling);
             Assert.Same(caller, ann.CurrentHeadsetConversation);
 
-            byte[] frame = new byte[160];
-            for (int i = 0; i < 80; i++)
+            foreach (ConversationForm side in new[] { callee, caller })
             {
-                short sample = (short)(8000 * Math.Sin(2 * Math.PI * i / 40.0));
-                frame[2 * i] = (byte)(sample & 0xff);
-                frame[2 * i + 1] = (byte)(sample >> 8);
+                FifoBuffer played = Field<FifoBuffer>(side, "fifoPlayBuffer");
+                WaitFor(() => played.Length >= 160, "a decoded frame in the play buffer of the chat with " + side.UserName);
+                byte[] heard = new byte[160];
+                played.Read(ref heard, 160);
+                short first = (short)(heard[20] | (heard[21] << 8));
+                short trough = (short)(heard[60] | (heard[61] << 8));
+                Assert.True(first > 2000 && trough < -2000, "decoded " + first + " and " + trough);
             }
-            for (int i = 0; i < 4; i++)
-            {
-                Invoke(caller, "waveInStream_DataAvailable", null, new NAudio.Wave.WaveInEventArgs(frame, 160));
-            }
-            FifoBuffer played = Field<FifoBuffer>(callee, "fifoPlayBuffer");
-            WaitFor(() => played.Length == 480, "three decoded frames in Bob's play buffer");
-            byte[] heard = new byte[160];
-            played.Read(ref heard, 160);
-            short first = (short)(heard[20] | (heard[21] << 8));
-            short trough = (short)(heard[60] | (heard[61] << 8));
-            Assert.True(first > 2000 && trough < -2000, "decoded " + first + " and " + trough);
+            Environment.SetEnvironmentVariable("WINMM_CAPTURE_FILE", null);
+            File.Delete(tone);
 
             caller.HangupCallInProgress();
             Assert.False(caller.Headset);
