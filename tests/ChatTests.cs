@@ -187,6 +187,11 @@ namespace Tests.Market
             Assert.Equal("Wichita, KS United States", lines[0].Location);
             Assert.Equal(4, lines[0].QtyLeft);
 
+            list.Items.Cast<ListViewItem>().Single(i => i.Tag == lines[1]).Selected = true;
+            Invoke(ann, "olvInventory_DoubleClick", list, EventArgs.Empty);
+            Assert.Empty(ann.Conversations);
+
+            list.Items.Cast<ListViewItem>().Single(i => i.Tag == lines[1]).Selected = false;
             list.Items.Cast<ListViewItem>().Single(i => i.Tag == lines[0]).Selected = true;
             Invoke(ann, "olvInventory_DoubleClick", list, EventArgs.Empty);
             ConversationForm chat = Conversation(ann, 2);

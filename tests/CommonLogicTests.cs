@@ -33,11 +33,11 @@ namespace Tests
             OAuthLinkedIn oauth = new OAuthLinkedIn();
             oauth.Verifier = "v 1";
             string url, parameters;
-            string sig = oauth.GenerateSignature(new Uri("https://api.example:8443/uas/oauth/accessToken?b=2&a=x%20y&oauth_callback=skip"),
+            string sig = oauth.GenerateSignature(new Uri("https://api.example:8443/uas/oauth/accessToken?b=2&a1=2&a=x%20y&oauth_callback=skip"),
                 "ck", "cs&1", "tok", "ts", "POST", "1300000000", "4572616e", "", out url, out parameters);
 
             Assert.Equal("https://api.example:8443/uas/oauth/accessToken", url);
-            string expectedParams = "a=x%20y&b=2&oauth_consumer_key=ck&oauth_nonce=4572616e&oauth_signature_method=HMAC-SHA1&oauth_timestamp=1300000000&oauth_token=tok&oauth_verifier=v%201&oauth_version=1.0";
+            string expectedParams = "a=x%20y&a1=2&b=2&oauth_consumer_key=ck&oauth_nonce=4572616e&oauth_signature_method=HMAC-SHA1&oauth_timestamp=1300000000&oauth_token=tok&oauth_verifier=v%201&oauth_version=1.0";
             Assert.Equal(expectedParams, parameters);
             string baseString = "POST&https%3A%2F%2Fapi.example%3A8443%2Fuas%2Foauth%2FaccessToken&" + Uri.EscapeDataString(expectedParams);
             string expected = Convert.ToBase64String(new HMACSHA1(Encoding.ASCII.GetBytes("cs%261&ts")).ComputeHash(Encoding.ASCII.GetBytes(baseString)));

@@ -36,6 +36,16 @@ namespace Tests.Market
             SavedConfig.GetLoginInfo(ref username, ref password, ref rememberMe, ref autoLogon, ref invisible, ref firstTime);
             Assert.Equal("ann@acme.example", username);
             Assert.False(firstTime);
+
+            // Signed in with Remember me off: the next start fills neither the user name nor the password.
+            LiveWindow bob = NewWindow();
+            Field<CheckBox>(bob, "chkRememberMe").Checked = false;
+            Field<CheckBox>(bob, "chkAutoLogon").Checked = true;
+            bob.login("bob@bolt.example", "bob");
+            WaitFor(() => bob.AuthUserID != null, "Bob signed in");
+            LiveWindow next = NewWindow();
+            Assert.Equal("", Field<TextBox>(next, "txtUserName").Text);
+            Assert.Equal("", Field<TextBox>(next, "txtPassword").Text);
         }
 
         [Fact]

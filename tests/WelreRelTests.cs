@@ -229,6 +229,7 @@ namespace Tests
             Assert.False(DemoUtil.IsValidEmail("a@b@c.com", false));
             Assert.False(DemoUtil.IsValidEmail("a@.com", false));
             Assert.False(DemoUtil.IsValidEmail("ann.example.com", false));
+            Assert.False(DemoUtil.IsValidEmail("@acme.example", false));
         }
 
         [Fact]

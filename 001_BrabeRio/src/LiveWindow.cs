@@ -73,7 +73,7 @@ namespace BrabeRio
             firstTime = true;
             SavedConfig.GetLoginInfo(ref username, ref password, ref rememberMe, ref autoLogon, ref invisible, ref firstTime);
             txtUserName.Text = rememberMe ? username : "";
-            txtPassword.Text = password;
+            txtPassword.Text = rememberMe ? password : "";
             chkRememberMe.Checked = rememberMe;
             chkAutoLogon.Checked = autoLogon;
             chkInvisible.Checked = invisible;
@@ -680,7 +680,7 @@ namespace BrabeRio
         private void olvInventory_DoubleClick(object sender, EventArgs e)
         {
             InvSearchResult line = olvInventory.SelectedObject as InvSearchResult;
-            if (line != null && line.CompanyUserID > 0)
+            if (line != null && line.CompanyUserID > 0 && line.CompanyUserID != AuthUserID)
             {
                 OpenConversation(line.CompanyUserID, line.Company).TalkAboutPart(line);
             }

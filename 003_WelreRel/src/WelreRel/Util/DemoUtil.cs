@@ -102,7 +102,7 @@ namespace WelreRel.Util
 
             int email_at = email.IndexOf('@');
             // need the @ and at least 1 char both before and after it
-            if (email_at < 0)
+            if (email_at < 1)
                 return false;
             if (email.Length > email_at + 1)
             {
