@@ -94,6 +94,21 @@ static Device *Find(void *handle)
     return slot < MAX_DEVICES ? devices[slot] : NULL;
 }
 
+/* The oldest queued header; the caller holds the device's lock and has seen one queued. */
+static WAVEHDR *Take(Device *device)
+{
+    WAVEHDR *header = device->queue[device->first];
+    device->first = (device->first + 1) % MAX_QUEUED;
+    device->count--;
+    return header;
+}
+
+static void Done(WAVEHDR *header, uint32_t bytesRecorded)
+{
+    header->dwBytesRecorded = bytesRecorded;
+    header->dwFlags = (header->dwFlags & ~WHDR_INQUEUE) | WHDR_DONE;
+}
+
 static void Fill(Device *device, WAVEHDR *header)
 {
     uint32_t filled = 0;
@@ -107,8 +122,7 @@ static void Fill(Device *device, WAVEHDR *header)
         filled += (uint32_t)n;
     }
     memset(header->lpData + filled, 0, header->dwBufferLength - filled);
-    header->dwBytesRecorded = header->dwBufferLength;
-    header->dwFlags = (header->dwFlags & ~WHDR_INQUEUE) | WHDR_DONE;
+    Done(header, header->dwBufferLength);
 }
 
 static void *Capture(void *arg)
@@ -122,14 +136,8 @@ static void *Capture(void *arg)
     for (;;)
     {
         pthread_mutex_lock(&device->lock);
-        WAVEHDR *header = NULL;
-        if (device->running && device->count > 0)
-        {
-            header = device->queue[device->first];
-            device->first = (device->first + 1) % MAX_QUEUED;
-            device->count--;
-        }
         int running = device->running;
+        WAVEHDR *header = running && device->count > 0 ? Take(device) : NULL;
         pthread_mutex_unlock(&device->lock);
         if (!running)
             break;
@@ -271,13 +279,8 @@ int waveInReset(void *handle)
     if (device == NULL || waveInStop(handle) != MMSYSERR_NOERROR)
         return MMSYSERR_ERROR;
     pthread_mutex_lock(&device->lock);
-    for (; device->count > 0; device->count--)
-    {
-        WAVEHDR *header = device->queue[device->first];
-        header->dwBytesRecorded = 0;
-        header->dwFlags = (header->dwFlags & ~WHDR_INQUEUE) | WHDR_DONE;
-        device->first = (device->first + 1) % MAX_QUEUED;
-    }
+    while (device->count > 0)
+        Done(Take(device), 0);
     pthread_mutex_unlock(&device->lock);
     return MMSYSERR_NOERROR;
 }
