@@ -25,13 +25,14 @@ namespace Tests.Market
             LiveWindow bob = SignIn("bob@bolt.example", "bob");
             LiveWindow ann = SignIn("ann@acme.example", "ann");
             ConversationForm chat = ann.OpenConversation(2, "Bob Lee");
-            Field<RichTextBox>(chat, "richTextBox1").Text = "[b]hi[/b] :-)";
+            Field<RichTextBox>(chat, "richTextBox1").Text = "[b]hi[/b] :-) Olá";
             Click(chat, "btnSend");
 
             ConversationForm bobChat = Conversation(bob, 1);
             WaitFor(() => bobChat.ConverseHTML.Contains("<strong>hi</strong>"), "the message at Bob");
             Assert.Contains("<b><font color=\"#061F51\">Ann Smith</font></b> <strong>hi</strong> " + WebUtil.Smile1, bobChat.ConverseHTML);
             Assert.Contains("<b><font color=\"#666666\">Ann Smith</font></b> <strong>hi</strong> " + WebUtil.Smile1, chat.ConverseHTML);
+            Assert.Contains("Olá", bobChat.ConverseHTML);
             Assert.NotNull(bobChat.LastMsgTS);
             WaitFor(() => Field<WebBrowser>(bobChat, "webBrowser1").DocumentText.Contains("<strong>hi</strong>"), "the page at Bob");
             Assert.Equal("", Field<RichTextBox>(chat, "richTextBox1").Text);
@@ -72,6 +73,26 @@ namespace Tests.Market
         public void HeadsetAndBannerFollowAvailability()
         {
             LiveWindow ann = SignIn("ann@acme.example", "ann");
+            // The status and photos of a window can arrive on a pool thread after it is closed.
+            ConversationForm closed = ann.OpenConversation(3, "Cy Park");
+            closed.Close();
+            Exception thrown = null;
+            System.Threading.Thread late = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    closed.UpdateCurrentStatusMessage("back soon");
+                    closed.UpdateUserPhoto(3, null);
+                    closed.UpdateUserStatus();
+                }
+                catch (Exception ex)
+                {
+                    thrown = ex;
+                }
+            });
+            late.Start();
+            late.Join();
+            Assert.Null(thrown);
             ConversationForm toBob = ann.OpenConversation(2, "Bob Lee");
             WaitFor(() => toBob.ConversationStarted, "offline banner");
             PictureBox headset = Field<PictureBox>(toBob, "pbHeadset");
@@ -165,6 +186,18 @@ namespace Tests.Market
             WaitFor(() => !callee.Ringing, "ringing stopped");
             Assert.False(callee.Headset);
             Assert.False(Field<Timer>(callee, "timerHeadsetRing").Enabled);
+
+            // Closing the window of either side while it rings ends the call on the other side.
+            caller.CallUser();
+            WaitFor(() => callee.Ringing, "ringing again");
+            callee.Close();
+            WaitFor(() => !caller.Calling, "the call out ended");
+            Assert.False(Field<Timer>(caller, "timerHeadsetRing").Enabled);
+            caller.CallUser();
+            callee = Conversation(bob, 1);
+            WaitFor(() => callee.Ringing, "a new window ringing");
+            caller.Close();
+            WaitFor(() => !callee.Ringing, "ringing stopped by the closed window");
         }
     }
 

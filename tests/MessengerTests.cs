@@ -46,6 +46,11 @@ namespace Tests.Market
             LiveWindow next = NewWindow();
             Assert.Equal("", Field<TextBox>(next, "txtUserName").Text);
             Assert.Equal("", Field<TextBox>(next, "txtPassword").Text);
+
+            // Signing in automatically keeps the password, but not as plain text.
+            SavedConfig.GetLoginInfo(ref username, ref password, ref rememberMe, ref autoLogon, ref invisible, ref firstTime);
+            Assert.Equal("bob", password);
+            Assert.NotEqual("bob", Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\CALMEVIOMessenger").GetValue("Password"));
         }
 
         [Fact]

@@ -16,8 +16,9 @@ namespace Tests
         public void ChatTextBecomesHtml()
         {
             string html = WebUtil.FormatTextToHTML("<script>x</script>[b]hi[/b] :-)\r\nnext");
-            Assert.Equal("x<strong>hi</strong> " + WebUtil.Smile1 + "<br /><br />next", html);
+            Assert.Equal("x<strong>hi</strong> " + WebUtil.Smile1 + "<br />next", html);
             Assert.Equal("", WebUtil.FormatTextToHTML(null));
+            Assert.Equal("1 &lt; 2 <strong>ok</strong>", WebUtil.FormatTextToHTML("1 < 2 [b]ok[/b]"));
         }
 
         [Fact]
@@ -89,6 +90,19 @@ namespace Tests
             box.Text = "parts";
             WebUtil.ApplyWaterMarkToTextBox(true, box, "Search", "wm", "normal");
             Assert.Equal("normal", box.CssClass);
+
+            StringWriter file = new StringWriter();
+            Page exporting = new Page();
+            typeof(Page).GetField("_response", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(exporting, new HttpResponse(file));
+            GridView grid = new GridView();
+            grid.AutoGenerateColumns = false;
+            HyperLinkField partLink = new HyperLinkField();
+            partLink.DataTextField = "Part";
+            grid.Columns.Add(partLink);
+            grid.DataSource = new[] { new { Part = "0123" } };
+            grid.DataBind();
+            WebUtil.RenderGridView(exporting, grid, "Parts");
+            Assert.Contains("<span>0123</span>", file.ToString());
         }
 
         [Fact]
@@ -145,6 +159,7 @@ namespace Tests
         {
             Assert.Equal(new[] { "a", "b,c", "say \"hi\"", "" , "d" }, StringUtil.SplitString("a,\"b,c\",\"say \"\"hi\"\"\",,d", ","));
             Assert.Equal(new[] { "x", "y" }, StringUtil.SplitString("x\ty", "\\t"));
+            Assert.Equal(new[] { "a", "b", "" }, StringUtil.SplitString("a,b,", ","));
         }
 
         [Fact]

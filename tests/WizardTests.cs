@@ -9,6 +9,7 @@ using BrabeRio;
 using BrabeRio.MarketPlace;
 using BrabeRio.MarketPlace.Data;
 using BrightIdeasSoftware;
+using WelreRel.Common.Logic;
 using Xunit;
 
 namespace Tests.Market
@@ -40,6 +41,8 @@ namespace Tests.Market
 
             Box<TextBox>(wizard, "txtFirstName").Text = "Dan";
             Box<TextBox>(wizard, "txtLastName").Text = "Ray";
+            ComboBox country = Box<ComboBox>(wizard, "comboCountry");
+            country.SelectedIndex = country.FindStringExact("Senegal");
             Click(wizard, "btnNext");
             Assert.Equal(FirstTime.STEP_CONTACTS, wizard.CurrentStep);
             Assert.Equal("Dan Ray", live.AuthName);
@@ -47,6 +50,7 @@ namespace Tests.Market
             LiveWindow again = NewWindow();
             again.login("dan@new.example", "pw");
             WaitFor(() => again.AuthFirstName == "Dan", "the profile kept by the server");
+            Assert.Equal("Senegal", again.AuthCountry);
         }
 
         [Fact]
@@ -213,6 +217,11 @@ namespace Tests.Market
             Click(wizard, "btnNext");
             LiveWindow again = SignIn("ann@acme.example", "ann");
             Assert.Equal(ann.AuthLinkedInToken, again.AuthLinkedInToken);
+
+            OAuthLinkedIn linkedIn = new OAuthLinkedIn();
+            linkedIn.Token = again.AuthLinkedInToken;
+            linkedIn.TokenSecret = again.AuthLinkedInTokenSecret;
+            linkedIn.sendMessageToUser("li-dee", "Parts", "Olá");
         }
 
         [Fact]

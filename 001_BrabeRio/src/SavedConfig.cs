@@ -1,3 +1,6 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -30,6 +33,14 @@ namespace BrabeRio
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\CALMEVIOMessenger");
                 username = (string)key.GetValue("UserName", "");
                 password = (string)key.GetValue("Password", "");
+                try
+                {
+                    password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(password), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception)
+                {
+                    // Kept as plain text by an earlier version; the next sign-in saves it encrypted.
+                }
                 rememberMe = ((int)key.GetValue("RememberMe", 1) == 1);
                 autoLogon = ((int)key.GetValue("AutoLogon", 1) == 1);
                 invisible = ((int)key.GetValue("Invisible", 0) == 1);
@@ -47,10 +58,12 @@ namespace BrabeRio
                 {
                     password = "";
                 }
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
-                key = key.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                RegistryKey software = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
+                RegistryKey key = software.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                software.Close();
                 key.SetValue("UserName", username);
-                key.SetValue("Password", password);
+                // Kept encrypted for this Windows user, never as plain text.
+                key.SetValue("Password", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser)));
                 key.SetValue("RememberMe", rememberMe ? 1 : 0);
                 key.SetValue("AutoLogon", autoLogon ? 1 : 0);
                 key.SetValue("Invisible", invisible ? 1 : 0);
@@ -64,8 +77,9 @@ namespace BrabeRio
         {
             try
             {
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
-                key = key.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                RegistryKey software = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
+                RegistryKey key = software.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                software.Close();
                 key.SetValue("BusinessAndPersonal", businessAndPersonal ? 1 : 0);
                 key.SetValue("PersonalOnly", personalOnly ? 1 : 0);
                 key.SetValue("BusinessOnly", businessOnly ? 1 : 0);
@@ -81,8 +95,9 @@ namespace BrabeRio
             {
                 if (version != null)
                 {
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
-                    key = key.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    RegistryKey software = Registry.CurrentUser.OpenSubKey(@"SOFTWARE", RegistryKeyPermissionCheck.ReadWriteSubTree, System.Security.AccessControl.RegistryRights.CreateSubKey);
+                    RegistryKey key = software.CreateSubKey("CALMEVIOMessenger", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    software.Close();
                     key.SetValue("CurrentVersion", version.CurrentVersion);
                     key.SetValue("CurrentBuild", version.CurrentBuild);
                     key.SetValue("DownloadURL", version.DownloadURL);

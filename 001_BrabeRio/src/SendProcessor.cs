@@ -24,7 +24,7 @@ namespace BrabeRio {
             {
                 try
                 {
-                    byte[] bMsg = Encoding.ASCII.GetBytes(msg);
+                    byte[] bMsg = Encoding.UTF8.GetBytes(msg);
                     theApp.CommandClient.Send(bMsg);
                     byte[] end = { 0 };
                     theApp.CommandClient.Send(end);

@@ -56,7 +56,9 @@ namespace BrabeRio
             if (stream != null)
             {
                 byte[] bytes = new byte[stream.Length];
-                stream.Read(bytes, 0, (int)stream.Length);
+                int read = 0, n;
+                while (read < bytes.Length && (n = stream.Read(bytes, read, bytes.Length - read)) > 0)
+                    read += n;
                 BytesToPlay = bytes;
             }
             else

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -87,7 +88,7 @@ namespace MarketPlaceServer
         private static NameValueCollection OAuthParameters(HttpListenerRequest request)
         {
             NameValueCollection p = HttpUtility.ParseQueryString(request.Url.Query);
-            if (request.HasEntityBody)
+            if (request.HasEntityBody && request.ContentType == "application/x-www-form-urlencoded")
             {
                 using (StreamReader reader = new StreamReader(request.InputStream))
                 {
@@ -170,7 +171,16 @@ namespace MarketPlaceServer
                 }
                 if (path.StartsWith("/v1/people/~/mailbox"))
                 {
-                    Reply(context, 201, "text/xml", "");
+                    // The mailbox item is read from the posted bytes, as an XML parser reads them.
+                    try
+                    {
+                        new XmlDocument().Load(context.Request.InputStream);
+                        Reply(context, 201, "text/xml", "");
+                    }
+                    catch (XmlException ex)
+                    {
+                        Reply(context, 400, "text/xml", "<error><status>400</status><message>" + SecurityElement.Escape(ex.Message) + "</message></error>");
+                    }
                 }
                 else if (path.StartsWith("/v1/people/~/connections"))
                 {

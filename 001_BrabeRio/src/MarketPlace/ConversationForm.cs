@@ -141,7 +141,14 @@ namespace BrabeRio.MarketPlace
         {
             if (this.InvokeRequired)
             {
-                this.Invoke((MethodInvoker)delegate { UpdateUserPhoto(userID, photo); });
+                // The photo too can arrive after the form is closed.
+                try
+                {
+                    this.Invoke((MethodInvoker)delegate { UpdateUserPhoto(userID, photo); });
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 return;
             }
 
@@ -186,13 +193,14 @@ namespace BrabeRio.MarketPlace
             if (this.InvokeRequired)
             {
                 // The availability callback can arrive after the form is closed. Invoke then
-                // throws ObjectDisposedException, which is ignored.
+                // throws ObjectDisposedException or, with the handle gone, InvalidOperationException
+                // (its base), which is ignored.
                 try
                 {
                     UpdateUserStatusDelegate a = new UpdateUserStatusDelegate(UpdateUserStatus);
                     this.Invoke(a);
                 }
-                catch (ObjectDisposedException)
+                catch (InvalidOperationException)
                 {
                 }
                 return;
@@ -271,8 +279,15 @@ namespace BrabeRio.MarketPlace
         {
             if (this.InvokeRequired)
             {
-                UpdateCurrentStatusMessageDelegate a = new UpdateCurrentStatusMessageDelegate(UpdateCurrentStatusMessage);
-                this.Invoke(a, new object[] { msg });
+                // Like the availability callback, this one can arrive after the form is closed.
+                try
+                {
+                    UpdateCurrentStatusMessageDelegate a = new UpdateCurrentStatusMessageDelegate(UpdateCurrentStatusMessage);
+                    this.Invoke(a, new object[] { msg });
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 return;
             }
 
@@ -586,7 +601,8 @@ namespace BrabeRio.MarketPlace
 
         public void StopRinging()
         {
-            if (Ringing)
+            // Ends our own call out too, when the other side closes its ringing window.
+            if (Ringing || Calling)
             {
                 Ringing = false;
                 Calling = false;
@@ -878,7 +894,8 @@ namespace BrabeRio.MarketPlace
                         {
                             SocketAsyncEventArgs args = new SocketAsyncEventArgs();
                             args.RemoteEndPoint = theForm.CallServerEP;
-                            args.SetBuffer(this.recTransmitBlock, 0, this.recTransmitBlock.Length);
+                            // A copy is sent, since the next frame is written into the block at once.
+                            args.SetBuffer((byte[])this.recTransmitBlock.Clone(), 0, this.recTransmitBlock.Length);
                             theForm.CallClient.SendToAsync(args);
                             this.recTransmitPos = 0;
                         }
@@ -931,9 +948,11 @@ namespace BrabeRio.MarketPlace
         private void ConversationForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Hangs up so the other side is told and the audio devices are released before the
-            // window goes.
+            // window goes; a call still ringing on either side is cancelled.
             if (this.Headset)
                 this.HangupCallInProgress();
+            else if (this.Calling || this.Ringing)
+                this.CancelCallUser();
         }
     }
 }

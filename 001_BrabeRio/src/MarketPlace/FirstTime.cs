@@ -370,10 +370,10 @@ namespace BrabeRio.MarketPlace
                     MessageBox.Show("Please enter your company name and we will search our system to see if it is already setup.", "Please enter company", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                // Returns false even when the search succeeds. On OK, searchForCompany has already
-                // called nextButton, which re-runs this check and moves to the inventory step
-                // itself. Returning true here would make the outer nextButton add one more step,
-                // taking CurrentStep from 6 to 7, which goCurrentStep ignores.
+                // Returns false even when the search succeeds. On OK the inventory step has already
+                // been reached, through CompanyRegisteredSuccess or searchForCompany's nextButton.
+                // Returning true here would make the outer nextButton add one more step, taking
+                // CurrentStep from 6 to 7, which goCurrentStep ignores.
                 return false;
             }
 
@@ -434,10 +434,10 @@ namespace BrabeRio.MarketPlace
                 NewCompanySearchForm.Close();
 
                 linkLabelInventory.Enabled = true;
-                // This re-enters preStepChange for the move from step 5 to step 6. It passes only
-                // if IsCompanyRegistered has been set by then, for example through
-                // CompanyRegisteredSuccess; otherwise the company search dialog opens again.
-                nextButton();
+                // CompanyRegisteredSuccess has already moved to the inventory step. Still on the
+                // company step, this re-enters preStepChange for the move from step 5 to step 6.
+                if (CurrentStep == FirstTime.STEP_COMPANYINFO)
+                    nextButton();
             }
         }
 
@@ -576,7 +576,7 @@ namespace BrabeRio.MarketPlace
                 setTZ(atime);
                 break;
             case "Arizona":
-                setTZ(mtime);
+                setTZ("(GMT-07:00) Arizona");
                 break;
             case "Arkansas":
                 setTZ(ctime);
@@ -885,7 +885,7 @@ namespace BrabeRio.MarketPlace
             addCountry("Antigua and Barbuda");
             addCountry("Argentina");
             addCountry("Armenia");
-            addCountry("Australia ");
+            addCountry("Australia");
             addCountry("Austria");
             addCountry("Azerbaijan");
             addCountry("Bahamas");
@@ -1025,7 +1025,8 @@ namespace BrabeRio.MarketPlace
             addCountry("Samoa");
             addCountry("San Marino");
             addCountry("Sao Tome and Principe");
-            addCountry("Saudi ArabiaSenegal");
+            addCountry("Saudi Arabia");
+            addCountry("Senegal");
             addCountry("Serbia");
             addCountry("Seychelles");
             addCountry("Sierra Leone");
@@ -1048,7 +1049,7 @@ namespace BrabeRio.MarketPlace
             addCountry("Tajikistan");
             addCountry("Tanzania");
             addCountry("Thailand");
-            addCountry("The Gambi");
+            addCountry("The Gambia");
             addCountry("Togo");
             addCountry("Tonga");
             addCountry("Trinidad and Tobago");

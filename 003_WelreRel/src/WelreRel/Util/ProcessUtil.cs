@@ -29,7 +29,9 @@ namespace WelreRel.Util
             {
                 info.Arguments = args;
             }
-            System.Diagnostics.Process.Start(info);
+            using (System.Diagnostics.Process.Start(info))
+            {
+            }
         }
     }
 }

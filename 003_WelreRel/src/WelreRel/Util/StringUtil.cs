@@ -59,7 +59,8 @@ namespace WelreRel.Util
                     line = line.Remove(0, 1);
                 }
             }
-            if (workingAccumulator != "")
+            // After a delimiter the last field is kept even when it is empty.
+            if (workingAccumulator != "" || result.Count > 0)
             {
                 result.Add(workingAccumulator);
             }
@@ -202,12 +203,12 @@ namespace WelreRel.Util
         }
 
         /// <summary>
-        /// Normalizes for loose matching: lowercase 'l' becomes '1' and uppercase 'O' becomes '0'
-        /// before uppercasing, so "l" and "1" compare equal.
+        /// Normalizes for loose matching: after uppercasing, 'L' becomes '1' and 'O' becomes '0',
+        /// so "l" and "1" compare equal in either case.
         /// </summary>
         public static string ComparisonString(string str)
         {
-            return (StripNonAlphanumeric(str)).Replace("l", "1").Replace("O", "0").ToUpper();
+            return (StripNonAlphanumeric(str)).ToUpper().Replace("L", "1").Replace("O", "0");
         }
 
         public static string StripNonAlphanumeric(string str)

@@ -36,12 +36,13 @@ namespace WelreRel.Util {
         public static string FormatTextToHTML(string text) {
             // Null becomes an empty string, so this always returns a string.
             string s = text ?? "";
-            // Raw tags are stripped first, so the only tags that reach the output are the ones
-            // made by the BBCode and emoticon steps after it.
-            s = StripHTML(s);
+            // Raw tags are stripped first, and a '<' left without its '>' is encoded, so the only
+            // tags that reach the output are the ones made by the BBCode and emoticon steps after it.
+            s = StripHTML(s).Replace("<", "&lt;");
             s = ConvertBBCodeToHTML(s);
             s = ReplaceWithEmoticons(s);
-            s = s.Replace("\r\n", "<br />").Replace("\t", "&nbsp;&nbsp;&nbsp;&nbsp;");
+            // ConvertBBCodeToHTML has already put a break tag before each CRLF; the CRLF goes.
+            s = s.Replace("<br />\r\n", "<br />").Replace("\t", "&nbsp;&nbsp;&nbsp;&nbsp;");
             return s;
         }
         public static string StripHTML(string htmlString) {
@@ -369,7 +370,7 @@ namespace WelreRel.Util {
                             LinkButton lb = (LinkButton)ctl;
                             Label newLbl = new Label();
                             newLbl.Text = lb.Text;
-                            if (lb.ID.Contains("PartNum")) {
+                            if ((lb.ID ?? "").Contains("PartNum")) {
                                 // add spreadsheet formula which will force the  number to be text.  still right aligned but shows up with leading zeros
                                 newLbl.Text = "=\"" + newLbl.Text + "\"";
                             }
@@ -379,7 +380,7 @@ namespace WelreRel.Util {
                             HyperLink lb = (HyperLink)ctl;
                             Label newLbl = new Label();
                             newLbl.Text = lb.Text;
-                            if (lb.ID.Contains("PartNum")) {
+                            if ((lb.ID ?? "").Contains("PartNum")) {
                                 // add spreadsheet formula which will force the  number to be text.  still right aligned but shows up with leading zeros
                                 newLbl.Text = "=\"" + newLbl.Text + "\"";
                             }

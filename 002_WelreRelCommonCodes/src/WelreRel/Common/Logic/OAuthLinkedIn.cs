@@ -287,9 +287,11 @@ namespace WelreRel.Common.Logic
             {
                byte[]  data = Encoding.UTF8.GetBytes( postData );
                webRequest.ContentLength = data.Length;
-               Stream requestStream = webRequest.GetRequestStream();
-               requestStream.Write(data, 0, data.Length);
-               requestStream.Close(); 
+               using (Stream requestStream = webRequest.GetRequestStream())
+               {
+                   requestStream.Write(data, 0, data.Length);
+                   requestStream.Close();
+               }
             }
 
             string json = WebResponseGet(webRequest);
@@ -355,11 +357,14 @@ namespace WelreRel.Common.Logic
             { throw ex; }
             finally
             {
-                // GetResponse is called again here to close the stream; if the first call threw,
-                // responseReader is still null when it is closed.
-                webRequest.GetResponse().GetResponseStream().Close();
-                responseReader.Close();
-                responseReader = null;
+                // Only a response that was read is closed again; if the first call threw, its
+                // exception goes to the caller as it is.
+                if (responseReader != null)
+                {
+                    webRequest.GetResponse().GetResponseStream().Close();
+                    responseReader.Close();
+                    responseReader = null;
+                }
             }
 
             return responseData;
@@ -392,7 +397,8 @@ namespace WelreRel.Common.Logic
         {
             StringBuilder stringBuilder = new StringBuilder();
 
-            System.Xml.XmlWriter w = XmlWriter.Create(stringBuilder);
+            // The text is posted as UTF-8, so no declaration names the string's UTF-16.
+            System.Xml.XmlWriter w = XmlWriter.Create(stringBuilder, new XmlWriterSettings { OmitXmlDeclaration = true });
             w.WriteStartDocument();
             w.WriteStartElement("mailbox-item");
             w.WriteStartElement("recipients");
