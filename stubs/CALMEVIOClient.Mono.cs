@@ -1,9 +1,9 @@
 // Stand-in for the part of the host that fails here: Mono's WCF client cannot run the Begin/End
 // calls ConversationForm makes (an End with ref parameters throws, overlapping Begin/End pairs on
 // one client hang, first concurrent uses race). Under Mono only, each Begin runs the sync call on
-// a pool thread, one at a time, and End hands back its result and ref values; a sync call runs
-// without the window's synchronization context, which Mono's channel would wait on; the real
-// channel is made once under a lock. On .NET the generated client is used as it is.
+// a pool thread and End hands back its result and ref values; a sync call runs without the
+// window's synchronization context, which Mono's channel would wait on; the real channel is made
+// once under a lock. On .NET the generated client is used as it is.
 namespace BrabeRio.CALMEVIOService
 {
     using System;
@@ -15,7 +15,6 @@ namespace BrabeRio.CALMEVIOService
     public partial class CALMEVIOClient
     {
         private static readonly object channelLock = new object();
-        private static readonly object callLock = new object();
         private IRHOBI monoChannel;
 
         protected override IRHOBI CreateChannel()
@@ -81,11 +80,7 @@ namespace BrabeRio.CALMEVIOService
                         {
                             try
                             {
-                                // One call at a time: Mono's channel races on concurrent calls.
-                                lock (callLock)
-                                {
-                                    pc.Result = sync.Invoke(this.inner, pc.Args);
-                                }
+                                pc.Result = sync.Invoke(this.inner, pc.Args);
                             }
                             catch (TargetInvocationException ex)
                             {
