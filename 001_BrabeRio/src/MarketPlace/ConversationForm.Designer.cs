@@ -213,7 +213,7 @@ namespace BrabeRio.MarketPlace
             this.pbUnderline.Size = new System.Drawing.Size(16, 16);
             this.pbUnderline.TabIndex = 14;
             this.pbUnderline.TabStop = false;
-            this.pbUnderline.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pbUnderline.Click += new System.EventHandler(this.pbUnderline_Click);
             // 
             // comboFontSize
             // 

@@ -102,7 +102,7 @@ namespace BrabeRio.MarketPlace
             ttip.SetToolTip(pbPrint, "Print this conversation to your printer.");
         }
 
-        #region ooview
+        #region view
 
         public void ShowOurPicture()
         {
@@ -336,7 +336,7 @@ namespace BrabeRio.MarketPlace
 
             // Sends the raw box text with its [b] and [url] tags, not the HTML shown locally. It
             // must run before the box is cleared.
-            theForm.SendProc.SendNewMsg((int)this.UserID, null, null, this.Text, "from the Live MarketPlace", richTextBox1.Text);
+            theForm.SendProc.SendNewMsg(this.UserID, null, null, this.Text, "from the Live MarketPlace", richTextBox1.Text);
 
             richTextBox1.Text = "";
             richTextBox1.Focus();
@@ -542,7 +542,7 @@ namespace BrabeRio.MarketPlace
             richTextBox1.SelectedText = "[i]" + richTextBox1.SelectedText + "[/i]";
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pbUnderline_Click(object sender, EventArgs e)
         {
             richTextBox1.SelectedText = "[u]" + richTextBox1.SelectedText + "[/u]";
         }
@@ -734,13 +734,13 @@ namespace BrabeRio.MarketPlace
 
         private void pbHeadset_Click(object sender, EventArgs e)
         {
-            // Clicks within two seconds of the previous one are ignored (10,000,000 ticks = 1 s),
-            // so a double click cannot start and at once cancel a call. The first click always
-            // passes because the field starts at 0.
+            // Clicks within two seconds of the previous one are ignored, so a double click cannot
+            // start and at once cancel a call. The first click always passes because the field
+            // starts at 0.
             if (this.lastHeadsetClick > 0)
             {
                 DateTime dtNow = DateTime.Now;
-                if ((dtNow.Ticks - this.lastHeadsetClick) < (2 * 10000000))
+                if ((dtNow.Ticks - this.lastHeadsetClick) < (2 * TimeSpan.TicksPerSecond))
                     return;
             }
             this.lastHeadsetClick = DateTime.Now.Ticks;
