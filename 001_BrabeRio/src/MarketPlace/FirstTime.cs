@@ -1232,10 +1232,10 @@ namespace BrabeRio.MarketPlace
                 {
                     // Reuses the rows already on screen, so LinkedIn and Outlook imports add to
                     // one list until importContacts clears it.
-                    System.Collections.Generic.List<BrabeRio.MarketPlace.Data.MyContact> targetRooms = (System.Collections.Generic.List<BrabeRio.MarketPlace.Data.MyContact>)olvContacts.Objects;
-                    if (targetRooms == null)
+                    List<MyContact> contacts = (List<MyContact>)olvContacts.Objects;
+                    if (contacts == null)
                     {
-                        targetRooms = new List<BrabeRio.MarketPlace.Data.MyContact>();
+                        contacts = new List<MyContact>();
                     }
 
                     System.Xml.XmlNodeList nodes = xmldoc.SelectNodes("connections/person");
@@ -1269,7 +1269,7 @@ namespace BrabeRio.MarketPlace
                         }
                         
                         // Load into an object and add to the array list
-                        BrabeRio.MarketPlace.Data.MyContact ep = new BrabeRio.MarketPlace.Data.MyContact(
+                        MyContact contact = new MyContact(
                             0, false,
                             0, "LinkedIn", "",
                             first_name + " " + last_name, first_name, last_name,
@@ -1279,11 +1279,11 @@ namespace BrabeRio.MarketPlace
                             location, null, null,
                             null, id, title, null, null, null, null, null);
                                 
-                        targetRooms.Add(ep);
+                        contacts.Add(contact);
                     }
 
                     // Send back to the "To" screen for displaying
-                    olvContacts.SetObjects(targetRooms);
+                    olvContacts.SetObjects(contacts);
                 }
             }
             catch { }
@@ -1339,11 +1339,11 @@ namespace BrabeRio.MarketPlace
 
                     Outlook.Items theItems = theFolder.Items;
 
-                    Outlook.ContactItem outlookResults;
-                    System.Collections.Generic.List<MyContact> targetRooms = (System.Collections.Generic.List<MyContact>)olvContacts.Objects;
-                    if (targetRooms == null)
+                    Outlook.ContactItem outlookContact;
+                    List<MyContact> contacts = (List<MyContact>)olvContacts.Objects;
+                    if (contacts == null)
                     {
-                        targetRooms = new List<MyContact>();
+                        contacts = new List<MyContact>();
                     }
 
                     int cnt = 0;
@@ -1359,40 +1359,40 @@ namespace BrabeRio.MarketPlace
                         // and not counted.
                         if (theItems[i] is Outlook.ContactItem)
                         {
-                            outlookResults = (Outlook.ContactItem)theItems[i];
+                            outlookContact = (Outlook.ContactItem)theItems[i];
 
-                            MyContact ep = new MyContact(
+                            MyContact contact = new MyContact(
                                 0, false,
                                 0, "Outlook", "",
-                                outlookResults.FullName, outlookResults.FirstName, outlookResults.LastName,
-                                outlookResults.CompanyName, null,
+                                outlookContact.FullName, outlookContact.FirstName, outlookContact.LastName,
+                                outlookContact.CompanyName, null,
                                 true, true,
                                 0, "",
-                                outlookResults.BusinessAddressCity,
-                                outlookResults.BusinessAddressState,
-                                outlookResults.BusinessAddressCountry,
-                                outlookResults.Email1Address, null,
-                                outlookResults.JobTitle,
-                                outlookResults.BusinessTelephoneNumber,
-                                outlookResults.BusinessFaxNumber,
-                                outlookResults.Business2TelephoneNumber,
-                                outlookResults.MobileTelephoneNumber,
-                                outlookResults.WebPage
+                                outlookContact.BusinessAddressCity,
+                                outlookContact.BusinessAddressState,
+                                outlookContact.BusinessAddressCountry,
+                                outlookContact.Email1Address, null,
+                                outlookContact.JobTitle,
+                                outlookContact.BusinessTelephoneNumber,
+                                outlookContact.BusinessFaxNumber,
+                                outlookContact.Business2TelephoneNumber,
+                                outlookContact.MobileTelephoneNumber,
+                                outlookContact.WebPage
                                 );
                             
-                            if (string.IsNullOrEmpty(ep.UserName))
+                            if (string.IsNullOrEmpty(contact.UserName))
                             {
                                 // Fall back to the e-mail address when the contact has no name
-                                ep.UserName = ep.Email;
+                                contact.UserName = contact.Email;
                             }
 
-                            targetRooms.Add(ep);
+                            contacts.Add(contact);
                             cnt++;
                         }
                     }
 
                     // Send back to the "To" screen for displaying
-                    olvContacts.SetObjects(targetRooms);
+                    olvContacts.SetObjects(contacts);
 
                     if (pleaseWaitForm != null && !pleaseWaitForm.IsDisposed) { pleaseWaitForm.Close(); }
                     MessageBox.Show("Successfully imported " + cnt.ToString() + " contacts from Outlook.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1437,11 +1437,11 @@ namespace BrabeRio.MarketPlace
             pleaseWaitForm.Show();
             Application.DoEvents();
 
-            foreach (MyContact ucon in olvContacts.Objects)
+            foreach (MyContact contact in olvContacts.Objects)
             {
-                theApp.SendProc.ImportContact(ucon.Business, ucon.Personal, ucon.FirstName, ucon.LastName, ucon.Title, 
-                    ucon.Email, ucon.Company, "", "", ucon.City, ucon.State, "", ucon.Country, ucon.Phone, ucon.Fax, ucon.AltPhone,
-                    ucon.CellPhone, ucon.Website, "", ucon.LinkedInID);
+                theApp.SendProc.ImportContact(contact.Business, contact.Personal, contact.FirstName, contact.LastName, contact.Title, 
+                    contact.Email, contact.Company, "", "", contact.City, contact.State, "", contact.Country, contact.Phone, contact.Fax, contact.AltPhone,
+                    contact.CellPhone, contact.Website, "", contact.LinkedInID);
                 // cnt counts the ImportContact calls made, not any result returned for them.
                 cnt++;
                 Application.DoEvents();
@@ -1449,7 +1449,7 @@ namespace BrabeRio.MarketPlace
 
             // With the list cleared, the forward-navigation prompt in preStepChange no longer
             // fires for these contacts.
-            olvContacts.SetObjects(new System.Collections.Generic.List<MyContact>());
+            olvContacts.SetObjects(new List<MyContact>());
             theApp.RequestContactList(true);
             
             if (pleaseWaitForm != null && !pleaseWaitForm.IsDisposed) { pleaseWaitForm.Close(); }
