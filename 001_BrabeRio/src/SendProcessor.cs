@@ -329,11 +329,11 @@ namespace BrabeRio {
             writer.WriteStartElement("updateprofile");
 
                 writer.WriteStartElement("fn");
-                writer.WriteString(firstName.ToString());
+                writer.WriteString(firstName);
                 writer.WriteEndElement();
 
                 writer.WriteStartElement("ln");
-                writer.WriteString(lastName.ToString());
+                writer.WriteString(lastName);
                 writer.WriteEndElement();
 
                 writer.WriteStartElement("country");

@@ -41,7 +41,7 @@ namespace BrabeRio
 
             if (BytesToPlay != null)
             {
-                gcHandle = GCHandle.Alloc((object)BytesToPlay, GCHandleType.Pinned);//Pin the buffer to prevent GC operations
+                gcHandle = GCHandle.Alloc(BytesToPlay, GCHandleType.Pinned);//Pin the buffer to prevent GC operations
 
                 PlaySound(gcHandle.Value.AddrOfPinnedObject(), UIntPtr.Zero, (uint)flags);
             }
