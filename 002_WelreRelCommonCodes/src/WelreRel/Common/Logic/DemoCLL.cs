@@ -15,8 +15,7 @@ namespace WelreRel.Common.Logic
         /// </summary>
         public static string FirstLastName(string firstName, string lastName)
         {
-            string    memo = "";
-            memo = firstName ?? "";
+            string memo = firstName ?? "";
             memo = StringUtil.AddToDelimitedList(memo, lastName ?? "", " ");
 
             return memo;

@@ -14,7 +14,7 @@ namespace WelreRel.Common.Logic
     /// token) and for signed API calls. Token and TokenSecret carry state between the steps, so one
     /// instance serves one user.
     /// </summary>
-    public class OAuthLinkedIn : oAuthBase
+    public class OAuthLinkedIn : OAuthBase
     {
         public enum Method { GET, POST, PUT, DELETE };
         public const string USER_AGENT = "YourAgent";
@@ -253,8 +253,7 @@ namespace WelreRel.Common.Logic
                 out querystring);
 
             //Create the request.
-            HttpWebRequest webRequest = null;
-            webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
+            HttpWebRequest webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
             webRequest.Method = method.ToString();
             webRequest.Credentials = CredentialCache.DefaultCredentials;
             webRequest.AllowWriteStreamBuffering = true;
@@ -265,14 +264,13 @@ namespace WelreRel.Common.Logic
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls;
 
             //Add these headers
-            string authorizationHeaderParams = String.Empty;
-            authorizationHeaderParams = "OAuth realm=\"http://api.linkedin.com/\"," +
-                                        "oauth_consumer_key=\"" + this.ConsumerKey + "\"," +
-                                        "oauth_token=\"" + this.Token + "\"," +
-                                        "oauth_signature_method=\"HMAC-SHA1\"," +
-                                        "oauth_signature=\"" + HttpUtility.UrlEncode(sig) + "\"," +
-                                        "oauth_timestamp=\"" + timeStamp + "\"," +
-                                        "oauth_nonce=\"" + nonce + "\",";
+            string authorizationHeaderParams = "OAuth realm=\"http://api.linkedin.com/\"," +
+                                               "oauth_consumer_key=\"" + this.ConsumerKey + "\"," +
+                                               "oauth_token=\"" + this.Token + "\"," +
+                                               "oauth_signature_method=\"HMAC-SHA1\"," +
+                                               "oauth_signature=\"" + HttpUtility.UrlEncode(sig) + "\"," +
+                                               "oauth_timestamp=\"" + timeStamp + "\"," +
+                                               "oauth_nonce=\"" + nonce + "\",";
             // The verifier goes into the header only once it is set, which happens only during
             // authorization.
             if (!String.IsNullOrEmpty(Verifier))
@@ -294,20 +292,15 @@ namespace WelreRel.Common.Logic
                }
             }
 
-            string json = WebResponseGet(webRequest);
-            return json; 
+            return WebResponseGet(webRequest);
         }
 
 
         public string WebRequest(Method method, string url, string postData)
         {
-            HttpWebRequest webRequest = null;
             StreamWriter requestWriter = null;
 
-
-            string responseData = "";
-
-            webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
+            HttpWebRequest webRequest = System.Net.WebRequest.Create(ApiURL(url)) as HttpWebRequest;
             webRequest.Method = method.ToString();
             webRequest.ServicePoint.Expect100Continue = false;
             webRequest.UserAgent = USER_AGENT;
@@ -335,11 +328,7 @@ namespace WelreRel.Common.Logic
                 }
             }
 
-            responseData = WebResponseGet(webRequest);
-
-            webRequest = null;
-
-            return responseData;
+            return WebResponseGet(webRequest);
         }
 
 
@@ -373,18 +362,16 @@ namespace WelreRel.Common.Logic
 
         public string getProfile()
         {
-            string json = APIWebRequest(Method.GET,
+            return APIWebRequest(Method.GET,
                 "https://api.linkedin.com/v1/people/~:(id,first-name,last-name,headline,location,picture-url)", null);
-            return json;
         }
 
 
         public string getContacts()
         {
-            string json = APIWebRequest(Method.GET,
+            return APIWebRequest(Method.GET,
                 "https://api.linkedin.com/v1/people/~/connections:(id,first-name,last-name,headline,location,picture-url,positions)"
                 , null);
-            return json;
 
              
         }
