@@ -3,7 +3,6 @@ namespace WaveLib
     using System;
     internal class WaveOutHelper
     {
-        // Methods
         public static void Try(int err)
         {
             if (err != 0)

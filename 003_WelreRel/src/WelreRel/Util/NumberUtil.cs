@@ -93,7 +93,7 @@ namespace WelreRel.Util
 
         public static string ConvertDecimalToFraction(decimal d)
         {
-            string retVal = null; ;
+            string retVal = null;
             // The whole part is the text before '.', and the fractional digits are looked up as a
             // string key.
             string s = d.ToString();
@@ -104,7 +104,7 @@ namespace WelreRel.Util
             {
                 if (decimalToFraction.Count > 0)
                     continue;
-                string s1 = ((double)(denominator / 32.0)).ToString("R");
+                string s1 = (denominator / 32.0).ToString("R");
                 {
                     string[] parts1 = s1.Split('.');
                     string decimalPart = parts1[1];

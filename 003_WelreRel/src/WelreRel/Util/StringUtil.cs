@@ -33,7 +33,7 @@ namespace WelreRel.Util
                     inQuote = true;
                     line = line.Remove(0, 1); // trash it
                 }
-                else if (line[0] == '"' && inQuote != false)
+                else if (line[0] == '"' && inQuote)
                 {
                     if (line.Length >= 2 && line[1] == '"') // "" escape for literal quote in quoted string
                     {

@@ -320,7 +320,6 @@ namespace WelreRel.Util {
         public static void AddMenuMouseOver(MenuItem mi, string outImage, string overImage) {
             outImage = StringUtil.RemoveFromStart(outImage, "~");
             overImage = StringUtil.RemoveFromStart(overImage, "~");
-            StringBuilder sb = new StringBuilder();
             StringWriter sw = new StringWriter();
             HtmlTextWriter hw = new HtmlTextWriter(sw);
 
@@ -377,14 +376,14 @@ namespace WelreRel.Util {
                             cell.Controls.Remove(lb);
                             cell.Controls.AddAt(i, newLbl);
                         } else if (ctl is HyperLink) {
-                            HyperLink lb = (HyperLink)ctl;
+                            HyperLink hl = (HyperLink)ctl;
                             Label newLbl = new Label();
-                            newLbl.Text = lb.Text;
-                            if ((lb.ID ?? "").Contains("PartNum")) {
+                            newLbl.Text = hl.Text;
+                            if ((hl.ID ?? "").Contains("PartNum")) {
                                 // add spreadsheet formula which will force the  number to be text.  still right aligned but shows up with leading zeros
                                 newLbl.Text = "=\"" + newLbl.Text + "\"";
                             }
-                            cell.Controls.Remove(lb);
+                            cell.Controls.Remove(hl);
                             cell.Controls.AddAt(i, newLbl);
                         }
                     }
@@ -542,12 +541,12 @@ namespace WelreRel.Util {
                 object[] textArgs = textValues.ToArray();
 
                 string[] tempValues = valueFields.Split(',');
-                List<object> textValues2 = new List<object>();
+                List<object> values = new List<object>();
                 foreach (string s in tempValues) {
-                    textValues2.Add(ObjectUtil.GetAnonymousField(o, s));
+                    values.Add(ObjectUtil.GetAnonymousField(o, s));
                 }
 
-                object[] valueArgs = textValues2.ToArray();
+                object[] valueArgs = values.ToArray();
                 ddl.Items.Add(new ListItem(string.Format(textFormat, textArgs), string.Format(valueFormat, valueArgs)));
             }
 
